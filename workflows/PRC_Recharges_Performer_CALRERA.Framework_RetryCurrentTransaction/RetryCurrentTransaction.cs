@@ -1,0 +1,4 @@
+namespace PRC_Recharges_Performer_CALRERA.Framework {
+    public class RetryCurrentTransaction : System.Activities.Activity {
+    }
+}

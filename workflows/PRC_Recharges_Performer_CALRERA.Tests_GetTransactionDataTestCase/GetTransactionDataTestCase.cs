@@ -1,0 +1,4 @@
+namespace PRC_Recharges_Performer_CALRERA.Tests {
+    public class GetTransactionDataTestCase : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,4 @@
+namespace PRC_Recharges_Performer_CALRERA {
+    public class Main : System.Activities.Activity {
+    }
+}
